@@ -1,0 +1,45 @@
+namespace MessageBoxLib
+{
+	// enum for checking the return value of the messagebox
+	public enum ReturnValue { RETURN_CANCEL, RETURN_OK, RETURN_DEFAULT, RETURN_INPUT };
+	/// <summary>
+	/// ReturnState starts as RETURN_DEFAULT, so a caller reading it before any dialog closes sees
+	/// the default outcome.
+	/// </summary>
+	public class MessageBox
+	{
+		// Constructor
+
+
+		public ReturnValue ReturnState = ReturnValue.RETURN_DEFAULT;		public MessageBox()
+		{
+
+		}
+
+
+		// callback for async invoke
+		public delegate void ReturnCallBack(ReturnValue rv, string name);
+		/// <summary>
+		/// SetCallBack leaves this field unassigned; callers must set it directly.
+		/// </summary>
+		public MessageBox.ReturnCallBack returnCallBack;
+
+		public string input;
+
+		public void SetCallBack(MessageBox.ReturnCallBack rc)
+		{
+		}
+
+
+		public void MessageBoxShowInput()
+		{
+
+
+
+		}
+		public void MessageBoxShowInput(string tittle, string message, string content)
+		{
+
+		}
+	}
+}
