@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 namespace MessageBoxLib
 {
 	// enum for checking the return value of the messagebox
@@ -39,7 +40,16 @@ namespace MessageBoxLib
 		}
 		public void MessageBoxShowInput(string tittle, string message, string content)
 		{
-
+			TextBox field = new TextBox { Text = content, Top = 30 };
+			Button ok = new Button { Text = "OK", Top = 60, DialogResult = DialogResult.OK };
+			Form box = new Form { Text = tittle, AcceptButton = ok, Controls = { new Label { Text = message, AutoSize = true }, field, ok } };
+			if (box.ShowDialog() == DialogResult.OK)
+			{
+				input = field.Text;
+				ReturnState = ReturnValue.RETURN_INPUT;
+			}
+			else
+				ReturnState = ReturnValue.RETURN_CANCEL;
 		}
 	}
 }
