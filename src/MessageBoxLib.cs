@@ -20,23 +20,19 @@ namespace MessageBoxLib
 
 		// callback for async invoke
 		public delegate void ReturnCallBack(ReturnValue rv, string name);
-		/// <summary>
-		/// SetCallBack leaves this field unassigned; callers must set it directly.
-		/// </summary>
 		public MessageBox.ReturnCallBack returnCallBack;
 
 		public string input;
 
 		public void SetCallBack(MessageBox.ReturnCallBack rc)
 		{
+			returnCallBack = rc;
 		}
 
 
 		public void MessageBoxShowInput()
 		{
-
-
-
+			MessageBoxShowInput("", "", "");
 		}
 		public void MessageBoxShowInput(string tittle, string message, string content)
 		{
@@ -50,6 +46,7 @@ namespace MessageBoxLib
 			}
 			else
 				ReturnState = ReturnValue.RETURN_CANCEL;
+			returnCallBack?.Invoke(ReturnState, input);
 		}
 	}
 }

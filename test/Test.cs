@@ -5,6 +5,7 @@ class Test
 	{
 		var m = new MessageBoxLib.MessageBox();
 		string reply = "hi", seen = "";
+		m.SetCallBack((rv, name) => seen += rv + name);
 		Application.Idle += (s, e) => {
 			foreach (Form box in Application.OpenForms)
 			{
@@ -15,10 +16,10 @@ class Test
 			}
 		};
 		m.MessageBoxShowInput("T", "M", "c");
-		int failed = seen + m.ReturnState + m.input == "TMcRETURN_INPUThi" ? 0 : 1;
+		int failed = seen + m.ReturnState + m.input == "TMcRETURN_INPUThiRETURN_INPUThi" ? 0 : 1;
 		seen = reply = null;
-		m.MessageBoxShowInput("T", "M", "c");
-		failed += seen + m.ReturnState + m.input == "TMcRETURN_CANCELhi" ? 0 : 1;
+		m.MessageBoxShowInput();
+		failed += seen + m.ReturnState + m.input == "RETURN_CANCELhiRETURN_CANCELhi" ? 0 : 1;
 		System.Console.WriteLine(2 - failed + " passed, " + failed + " failed");
 		return failed;
 	}
