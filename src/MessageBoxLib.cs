@@ -9,10 +9,9 @@ namespace MessageBoxLib
 	/// </summary>
 	public class MessageBox
 	{
+		public ReturnValue ReturnState = ReturnValue.RETURN_DEFAULT;
 		// Constructor
-
-
-		public ReturnValue ReturnState = ReturnValue.RETURN_DEFAULT;		public MessageBox()
+		public MessageBox()
 		{
 
 		}
